@@ -1,0 +1,3 @@
+public class garage {
+	public static int carid;
+}
