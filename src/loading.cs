@@ -21,8 +21,8 @@ public class loading : MonoBehaviour {
 			PlayerPrefs.SetInt("firstload", 1);
 			PlayerPrefs.SetInt("missionscompleted", 1);
 			PlayerPrefs.SetInt("shownextad",2);
-			PlayerPrefs.SetInt("weatherstartTime",Mathf.RoundToInt(59f));
-			PlayerPrefs.SetInt("weathermoonPhaseChangeTime",Mathf.RoundToInt(0f));
+			PlayerPrefs.SetInt("weatherstartTime",59);
+			PlayerPrefs.SetInt("weathermoonPhaseChangeTime",0);
 			PlayerPrefs.SetString("lastloadedlevel","game");
 			PlayerPrefs.SetInt("lastmissiontype",1);
 			PlayerPrefs.SetInt("LU_game",1);

@@ -2,9 +2,6 @@
 namespace UnityEngine {
 	public class MonoBehaviour {}
 	public record WaitForSeconds(float seconds);
-	public static class Mathf {
-		public static int RoundToInt(float f) => (int)Math.Round(f);
-	}
 	public static class PlayerPrefs {
 		static Dictionary<string, string> prefs = File.Exists("playerprefs") ? File.ReadLines("playerprefs").Select(line => line.Split('=', 2)).ToDictionary(pair => pair[0], pair => pair[1]) : new();
 		public static int GetInt(string key) => int.TryParse(GetString(key), out var value) ? value : 0;
